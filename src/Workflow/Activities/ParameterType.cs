@@ -1,0 +1,7 @@
+namespace MIBERA.Workflow.Activities
+{
+    public enum ParameterType
+    {
+        Property,
+    }
+}
