@@ -22,8 +22,8 @@ namespace MIBERA.Tests
             Assert.Contains("does not wait for the event RaiseApproveDocumentWorkflowEvent", lines[1]);
             Assert.Equal("Assigned to FJABER by NTAHER: please check", lines[2]);
             Assert.Equal("Returned to AUSER", lines[6]);
-            Assert.Equal("completed", lines[10]);
-            Assert.Equal(11, lines.Length);
+            Assert.Equal("terminated", lines[7]);
+            Assert.Equal(8, lines.Length);
             File.Delete(form);
         }
     }

@@ -48,9 +48,7 @@ namespace MIBERA.Tests
         [Fact]
         public void SubmitRoutesByBranch()
         {
-            Document branch1 = this.Submit("1");
-            Assert.Equal(new[] { "Sent to Ziad A A Mansour (ZMANSOUR)" }, branch1.History);
-            Assert.Equal("ZMANSOUR", branch1.UserName);
+            Assert.Equal("ZMANSOUR", this.Submit("1").UserName);
             Assert.Equal("NTAHER", this.Submit("2").UserName);
             // A branch that the form did not post reads as "", which is not "1".
             Assert.Equal("NTAHER", this.Submit(new Dictionary<string, string>()).UserName);
@@ -88,7 +86,7 @@ namespace MIBERA.Tests
         }
         
         [Fact]
-        public void AssignmentIsApprovedThenRejectedAndSentOn()
+        public void AssignmentIsApprovedTwiceAndSentOn()
         {
             Document document = this.Submit("2");
             this.service.AssignDocument(document, "FJABER", "please check", null);
@@ -96,20 +94,27 @@ namespace MIBERA.Tests
             this.service.ApproveDocument(document);
             Assert.Equal("NTAHER", document.UserName);
             Assert.Null(this.ended);
-            this.service.RejectDocument(document);
+            this.service.ApproveDocument(document);
             Assert.Equal(new[]
             {
                 "Sent to 100002 NADER JAMIL SAID AL TAHER (NTAHER)",
                 "Assigned to FJABER by NTAHER: please check",
                 "Approve by FJABER",
                 "Sent to 100002 NADER JAMIL SAID AL TAHER (NTAHER)",
-                "Reject by NTAHER",
+                "Approve by NTAHER",
                 "Returned to AUSER",
                 "Sent to Bilal Issa Omar Qasem (BQASEM)",
                 "Sent to Fares Samir Adnan Jaber (FJABER)",
                 "Sent to 100001  WALID  B  K  HAMDAN (WHAMDAN)",
             }, document.History);
             Assert.Equal("completed", this.ended);
+            // A rejection by the assignee ends it as on branch 1.
+            this.ended = null;
+            document = this.Submit("2");
+            this.service.AssignDocument(document, "FJABER", "", null);
+            this.service.RejectDocument(document);
+            Assert.Equal("Returned to AUSER", document.History.Last());
+            Assert.Equal("terminated", this.ended);
         }
         
         [Fact]

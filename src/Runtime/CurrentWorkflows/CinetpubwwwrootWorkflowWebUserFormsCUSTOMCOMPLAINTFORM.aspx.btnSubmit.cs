@@ -342,6 +342,12 @@ namespace MIBERA
         
         private MIBERA.Workflow.Activities.InitiatorActivity initiatorActivity3;
         
+        private System.Workflow.ComponentModel.TerminateActivity terminateActivity6;
+        
+        private MIBERA.Workflow.Activities.InitiatorActivity initiatorActivity8;
+        
+        private System.Workflow.ComponentModel.TerminateActivity terminateActivity7;
+        
         private RejectDocumentActivity rejectDocumentActivity1;
         
         private ListenActivity listenActivity2;
@@ -449,6 +455,9 @@ namespace MIBERA
             this.approveDocumentActivity6 = new ApproveDocumentActivity();
             this.terminateActivity1 = new System.Workflow.ComponentModel.TerminateActivity();
             this.initiatorActivity3 = new MIBERA.Workflow.Activities.InitiatorActivity();
+            this.terminateActivity6 = new System.Workflow.ComponentModel.TerminateActivity();
+            this.initiatorActivity8 = new MIBERA.Workflow.Activities.InitiatorActivity();
+            this.terminateActivity7 = new System.Workflow.ComponentModel.TerminateActivity();
             this.rejectDocumentActivity1 = new RejectDocumentActivity();
             this.listenActivity2 = new ListenActivity();
             this.employeeActivity2 = new EmployeeActivity();
@@ -698,9 +707,23 @@ namespace MIBERA
             this.approveDocumentActivity2.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity2.Name = "approveDocumentActivity2";
             // 
+            // terminateActivity6
+            // 
+            this.terminateActivity6.Name = "terminateActivity6";
+            // 
+            // initiatorActivity8
+            // 
+            this.initiatorActivity8.Name = "initiatorActivity8";
+            // 
+            // terminateActivity7
+            // 
+            this.terminateActivity7.Name = "terminateActivity7";
+            // 
             // eventDrivenActivity14
             // 
             this.eventDrivenActivity14.Activities.Add(this.rejectDocumentActivity7);
+            this.eventDrivenActivity14.Activities.Add(this.initiatorActivity8);
+            this.eventDrivenActivity14.Activities.Add(this.terminateActivity6);
             this.eventDrivenActivity14.Name = "eventDrivenActivity14";
             // 
             // eventDrivenActivity13
@@ -821,6 +844,7 @@ namespace MIBERA
             // 
             this.eventDrivenActivity12.Activities.Add(this.rejectDocumentActivity6);
             this.eventDrivenActivity12.Activities.Add(this.initiatorActivity1);
+            this.eventDrivenActivity12.Activities.Add(this.terminateActivity7);
             this.eventDrivenActivity12.Name = "eventDrivenActivity12";
             // 
             // eventDrivenActivity11
