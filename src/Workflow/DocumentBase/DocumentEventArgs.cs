@@ -1,8 +1,10 @@
 namespace MIBERA.Workflow.DocumentBase
 {
+    using System;
     using System.Workflow.Activities;
     
     
+    [Serializable]
     public class DocumentEventArgs : ExternalDataEventArgs
     {
         public DocumentEventArgs(IDocument document) : base(document.WFInstanceID)
